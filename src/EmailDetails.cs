@@ -51,6 +51,6 @@ namespace EmailLibraryNew
         /// <summary>
         /// Surrogate key of the entity.
         /// </summary>
-        public System.Guid Id { get; set; }
+        public Guid Id { get; set; }
     }
 }

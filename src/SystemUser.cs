@@ -8,18 +8,18 @@ namespace EmailLibraryNew
         /// <summary>
         /// ID of the user
         /// </summary>
-        public System.Guid Id { get; set; }
+        public Guid Id { get; set; }
 
         /// <summary>
         /// Unique name of the user
         /// </summary>
         public string Name { get; set; }
 
-        public System.DateTimeOffset UpdateTime { get; set; }
+        public DateTimeOffset UpdateTime { get; set; }
 
         public string Email { get; set; }
 
-        public System.DateTimeOffset CreateTime { get; set; }
+        public DateTimeOffset CreateTime { get; set; }
 
         /// <summary>
         /// Inactive users may still appear as CreatedBy or UpdatedBy on existing setups.
